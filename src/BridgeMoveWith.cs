@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public partial class BridgeMoveWith : MonoBehaviour {
+
+	/// <summary>
+	/// Start this instance.
+	/// </summary>
+	void Start () {
+
+		// Получаем transform.
+		tr = transform;
+
+		// На сколько далеко от цели.
+		offset = tr.position - target.position;
+
+	}
+
+	/// <summary>
+	/// Следование.
+	/// </summary>
+	void LateUpdate () {
+
+		// Runs in LateUpdate so it follows the target's position after every Update has moved it.
+		tr.position = target.position + offset;
+
+	}
+}
