@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class AdsScript : MonoBehaviour {
 
+	static AdsScript instance;
+	public Texture2D[] ads;
+
 	/// <summary>
 	/// Установка инстанции.
 	/// </summary>

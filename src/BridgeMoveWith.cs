@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class BridgeMoveWith : MonoBehaviour {
 
+	public Transform target;
+	Transform tr;
+	Vector3 offset;
+
 	/// <summary>
 	/// Start this instance.
 	/// </summary>

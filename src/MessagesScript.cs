@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class MessagesScript : MonoBehaviour {
 
+	static MessagesScript instance;
+	public string[] messages;
+
 	/// <summary>
 	/// Установка инстанции.
 	/// </summary>
